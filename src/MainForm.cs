@@ -1,7 +1,7 @@
 /*
  * Holds the state of a sign-in window: a static busy flag shared by every instance, a list of
  * entries, a counter and a key string, plus text boxes, labels, buttons and links. The class
- * declares fields and no methods, so it sets no call order.
+ * declares fields and only a constructor, so it sets no call order.
  */
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -18,7 +18,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PuppeteerSharp;
 
-public class MainForm : Form
+public partial class MainForm : Form
 {
     /// <summary>
     /// Static, so one flag is shared by every MainForm instance and can be read without one.
@@ -30,6 +30,11 @@ public class MainForm : Form
     public List<ap> Entries;
     private int counter;
     private string key;
+
+    public MainForm()
+    {
+        InitializeComponent();
+    }
 
     #region FROM
     private System.ComponentModel.IContainer components = null;
