@@ -27,7 +27,7 @@ public partial class MainForm : Form
     /// <summary>
     /// Not initialised here, so it stays null until something assigns a list.
     /// </summary>
-    public List<ap> Entries;
+    public List<Entry> Entries;
     private int counter;
     private string key;
 

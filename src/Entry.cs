@@ -1,6 +1,6 @@
 /// <summary>
 /// An entry of MainForm.Entries; nothing reads any member of it.
 /// </summary>
-public class ap
+public class Entry
 {
 }
