@@ -36,7 +36,7 @@ public partial class MainForm : Form
         InitializeComponent();
     }
 
-    #region FROM
+    #region Controls
     private System.ComponentModel.IContainer components = null;
     private Button login;
     private TextBox keyBox;
