@@ -46,7 +46,7 @@ public partial class MainForm : Form
     private Button free;
     private Label qqLabel;
     private TextBox qq;
-    private TextBox     accountBox; 
+    private TextBox accountBox;
     private Label accountLabel;
     private LinkLabel helpLink;
     private Label passwordLabel;
